@@ -103,6 +103,7 @@ namespace Zaldedor.OutlookProfiles
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                return false;
             }
 
             // 'Success
