@@ -17,8 +17,8 @@ namespace vbMAPI_UnmanagedAPIs
         /// silently swapped for look-alikes.
         /// </summary>
         [DllImport("kernel32", EntryPoint="GetModuleHandleA", SetLastError=false, BestFitMapping=false, CallingConvention=CallingConvention.Winapi)]
-        internal static extern IntPtr GetModuleHandle([MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] String ModuleName);
+        internal static extern IntPtr GetModuleHandle([MarshalAs(UnmanagedType.LPStr)] String ModuleName);
         [DllImport("kernel32", EntryPoint="GetProcAddress", SetLastError=false, BestFitMapping=false, CallingConvention=CallingConvention.Winapi)]
-        internal static extern IntPtr GetProcAddress(IntPtr hModule, [MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] String ProcName);
+        internal static extern IntPtr GetProcAddress(IntPtr hModule, [MarshalAs(UnmanagedType.LPStr)] String ProcName);
     }
 }
